@@ -7,16 +7,16 @@ namespace Siemens.Welrator.Lang.IDENT.Resources.Tests {
     
     public class IDENTTests {
         
-        private static PropertyInfo[] StringProperties() {
-            return typeof(IDENT).GetProperties(BindingFlags.Static | BindingFlags.NonPublic)
+        private static void AssertEveryStringHasText() {
+            PropertyInfo[] properties = typeof(IDENT).GetProperties(BindingFlags.Static | BindingFlags.NonPublic)
                 .Where(p => p.PropertyType == typeof(string)).ToArray();
+            Assert.Equal(68, properties.Length);
+            Assert.All(properties, p => Assert.False(string.IsNullOrEmpty((string)p.GetValue(null)), p.Name));
         }
         
         [Fact]
         public void EveryStringComesBackFromTheTable() {
-            PropertyInfo[] properties = StringProperties();
-            Assert.Equal(68, properties.Length);
-            Assert.All(properties, p => Assert.False(string.IsNullOrEmpty((string)p.GetValue(null)), p.Name));
+            AssertEveryStringHasText();
             Assert.Equal("Reset RF600", IDENT.ResetRF600_ResID);
         }
         
@@ -24,7 +24,7 @@ namespace Siemens.Welrator.Lang.IDENT.Resources.Tests {
         public void CultureWithoutATableFallsBackToTheNeutralTable() {
             IDENT.Culture = new CultureInfo("de-DE");
             try {
-                Assert.All(StringProperties(), p => Assert.False(string.IsNullOrEmpty((string)p.GetValue(null)), p.Name));
+                AssertEveryStringHasText();
                 Assert.Equal("Write", IDENT.Write_ResId);
             }
             finally {
